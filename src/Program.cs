@@ -1,0 +1,9 @@
+namespace WindowsApplication1 {
+    static class Program {
+        [System.STAThread]
+        static void Main() {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
