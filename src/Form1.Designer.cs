@@ -1714,6 +1714,13 @@ namespace WindowsApplication1 {
             this.PerformLayout();
         }
 
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer Com_T1;
         private System.Windows.Forms.Label Lb_com1;

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,6 +20,22 @@ namespace WindowsApplication1.Tests {
                 Assert.Same(form, button.Parent.Parent.Parent);
                 Assert.True(form.Visible);
             }
+        }
+
+        [Fact]
+        public void ClosedWindowStopsItsTimers() {
+            var form = new Form1();
+            var timers = typeof(Form1).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(field => field.FieldType == typeof(Timer))
+                .Select(field => (Timer)field.GetValue(form))
+                .ToList();
+            form.Show();
+            Assert.Contains(timers, timer => timer.Enabled);
+
+            form.Close();
+
+            Assert.True(form.IsDisposed);
+            Assert.All(timers, timer => Assert.False(timer.Enabled));
         }
     }
 }
